@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Windows;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LiteDB;
 using Plays_Desktop.Utility;
