@@ -47,10 +47,13 @@ namespace DevExpress.XtraGrid
             get { return base.DataSource; }
             set
             {
-                ReadOnly = !View.OptionsBehavior.Editable;
-                Columns.Clear();
-                foreach (var column in View.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
-                    Columns.Add(column.CreateColumn());
+                // The view's columns are built once; a new data source only brings new rows.
+                if (ColumnCount == 0)
+                {
+                    ReadOnly = !View.OptionsBehavior.Editable;
+                    foreach (var column in View.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+                        Columns.Add(column.CreateColumn());
+                }
                 base.DataSource = value;
             }
         }

@@ -27,8 +27,9 @@ namespace DevExpress.XtraReports.UI
             var table = report.DataSource as DataTable;
             var lines = table == null || table.Rows.Count == 0 ? new string[0]
                 : table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + ": " + table.Rows[0][c]).ToArray();
-            using (var form = new Form { Text = report.DisplayName, StartPosition = FormStartPosition.CenterScreen, Width = 360, Height = 320 })
+            using (var form = new Form { Text = report.DisplayName, StartPosition = FormStartPosition.CenterScreen, Width = 360, Height = 320, KeyPreview = true })
             {
+                form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.Close(); };
                 form.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical, Lines = lines });
                 form.ShowDialog();
             }
