@@ -121,7 +121,7 @@ namespace Plays_Desktop.Tests
         public static void ClickButton(GridControl grid, string caption, int row) =>
             Call(grid, typeof(DataGridView), "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index, row));
 
-        /// <summary>Opens the lookup's drop-down and clicks the row that shows the text.</summary>
+        /// <summary>Opens the lookup's drop-down and clicks the row that shows the text; the drop-down is then disposed.</summary>
         public static void Choose(GridLookUpEdit lookup, string text)
         {
             lookup.ShowPopup();
@@ -129,6 +129,7 @@ namespace Plays_Desktop.Tests
             int row = Rows(popup).FindIndex(r => Convert.ToString(r[lookup.Properties.DisplayMember]) == text);
             Call(popup, typeof(DataGridView), "OnCellClick", new DataGridViewCellEventArgs(0, row));
             Pump();
+            Assert.True(popup.IsDisposed, "The drop-down is left for the finalizer, which Mono's X11 code does not survive.");
         }
 
         public static T Scalar<T>(string sql, object param = null)

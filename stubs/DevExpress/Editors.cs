@@ -103,19 +103,53 @@ namespace DevExpress.XtraEditors
             ShowText();
         }
 
+        /// <summary>
+        /// Shows the drop-down as a borderless window owned by this editor's form: choosing a row closes and
+        /// disposes it and gives the keyboard back to that form; so does a click anywhere else, leaving the keyboard where it went.
+        /// </summary>
         public void ShowPopup()
         {
-            var grid = new GridControl { MainView = Properties.PopupView, BindingContext = new BindingContext(), Size = new Size(Math.Max(Width, 200), 200) };
+            var grid = new GridControl { MainView = Properties.PopupView, BindingContext = new BindingContext(), Dock = DockStyle.Fill };
             grid.DataSource = Properties.DataSource;
-            var popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Items.Add(new ToolStripControlHost(grid) { Padding = Padding.Empty });
+            var popup = new Popup { Location = PointToScreen(new Point(0, Height)), Size = new Size(Math.Max(Width, 200), 200) };
+            popup.Controls.Add(grid);
             grid.CellClick += (s, e) =>
             {
                 if (e.RowIndex < 0) return;
                 EditValue = Properties.PopupView.GetRowCellValue(e.RowIndex, Properties.ValueMember);
                 popup.Close();
+                FindForm()?.Activate();
             };
-            popup.Show(this, 0, Height);
+            popup.Show(FindForm());
+        }
+
+        class Popup : Form, IMessageFilter
+        {
+            public Popup()
+            {
+                FormBorderStyle = FormBorderStyle.None;
+                ShowInTaskbar = false;
+                StartPosition = FormStartPosition.Manual;
+                Application.AddMessageFilter(this);
+            }
+
+            protected override bool ShowWithoutActivation => true;
+
+            /// <summary>A mouse button pressed outside the drop-down closes it once that message is handled.</summary>
+            public bool PreFilterMessage(ref Message m)
+            {
+                const int WM_NCLBUTTONDOWN = 0xA1, WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204;
+                var target = Control.FromHandle(m.HWnd);
+                if ((m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN || m.Msg == WM_NCLBUTTONDOWN) && target?.TopLevelControl != this)
+                    BeginInvoke((Action)Close);
+                return false;
+            }
+
+            protected override void Dispose(bool disposing)
+            {
+                Application.RemoveMessageFilter(this);
+                base.Dispose(disposing);
+            }
         }
     }
 }
