@@ -60,7 +60,12 @@ namespace Plays_Desktop.View
             if (MessageBox.Show("Seçtiğiniz Oyun Alanını Silmek İstediğinize Emin Misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // Id is read from the focused data row. Its grid column is hidden but still bound.
-                int id = Convert.ToInt32(gvOyunAlani.GetFocusedRowCellValue("Id").ToString());
+                // With no focused row this is null and nothing is deleted.
+                var focusedId = gvOyunAlani.GetFocusedRowCellValue("Id");
+                if (focusedId == null)
+                    return;
+
+                int id = Convert.ToInt32(focusedId.ToString());
 
                 string query = "DELETE FROM dbo.PlayGroundNameTable WHERE Id = @_Id";
                 bool bResult = false;

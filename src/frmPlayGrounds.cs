@@ -102,6 +102,7 @@ namespace Plays_Desktop.View
             int id = Convert.ToInt32(gvOyunAlani.GetFocusedRowCellValue("Id").ToString());
 
             string msg = Functions.UpdatePlaygroundsEarlyExit(id) ? "İşlem Başarılı" : "Çıkış Sırasında Hata Oluştu";
+            MessageBox.Show(msg);
 
             // Reloads so the row just marked as exited disappears under the EarlyExit = 0 filter.
             Islemler();
@@ -120,6 +121,7 @@ namespace Plays_Desktop.View
                 xrep.LoadLayout(Application.StartupPath + "\\Barkot.repx");
 
                 DevExpress.XtraReports.UI.XtraReportPreviewExtensions.ShowPreviewDialog(xrep);
+                xrep.Dispose();
             }
             else
             {

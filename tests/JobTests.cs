@@ -163,7 +163,9 @@ namespace Plays_Desktop.Tests
             var form = Ui.Open(new frmPlayGrounds(area, "admin"));
             var grid = Ui.Get<GridControl>(form, "grdOyunAlani");
 
-            Ui.Click(() => Ui.ClickButton(grid, "Çıkış", Ui.RowOf(grid, "Id", leaving)));
+            var shown = Ui.Dialogs(() => Ui.ClickButton(grid, "Çıkış", Ui.RowOf(grid, "Id", leaving)));
+
+            Assert.Equal(new[] { "İşlem Başarılı" }, shown);
 
             Assert.True(Ui.Scalar<bool>("SELECT EarlyExit FROM dbo.Playgrounds WHERE Id = @leaving", new { leaving }));
             Assert.Equal(new object[] { "Kalan" }, Ui.Rows(grid).Select(r => r["ChildNameSurname"]));

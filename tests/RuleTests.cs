@@ -65,7 +65,7 @@ namespace Plays_Desktop.Tests
         }
 
         [Fact]
-        public void DeletingAMinuteOptionWithNoRowDoesNothing()
+        public void DeletingAnAreaOrAMinuteOptionWithNoRowDoesNothing()
         {
             Ui.Scalar<int>("DELETE FROM dbo.PlayGroundMinutes");
             var form = Ui.Open(new frmOyunAlanSureleri());
@@ -74,6 +74,14 @@ namespace Plays_Desktop.Tests
 
             Assert.Equal(new[] { "Seçtiğiniz Oyun Zamanını Silmek İstediğinize Emin Misiniz?" }, shown);
             Assert.Empty(Ui.Rows(Ui.Get<GridControl>(form, "grdPlayGroundMinutes")));
+
+            Ui.Scalar<int>("DELETE FROM dbo.PlayGroundNameTable");
+            var areas = Ui.Open(new frmOyunAlanlari());
+
+            shown = Ui.Dialogs(() => Ui.Get<SimpleButton>(areas, "btnSil").PerformClick(), DialogResult.Yes);
+
+            Assert.Equal(new[] { "Seçtiğiniz Oyun Alanını Silmek İstediğinize Emin Misiniz?" }, shown);
+            Assert.Empty(Ui.Rows(Ui.Get<GridControl>(areas, "grdOyunAlani")));
         }
 
         [Fact]
