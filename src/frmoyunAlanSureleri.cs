@@ -33,11 +33,11 @@ namespace Plays_Desktop.View
         private void frmOyunAlanSureleri_Shown(object sender, EventArgs e)
         {
             //Oyun Alanı GridLookUP'ı Doldurmak İçin
-            const string oyunAydinlikData = "SELECT Id,PlayGroundName FROM dbo.PlayGroundNameTable ORDER BY Id ASC";
-            var oyunAydinlikTable = Functions.DataTableIslemler(oyunAydinlikData);
+            const string oyunAlaniQuery = "SELECT Id,PlayGroundName FROM dbo.PlayGroundNameTable ORDER BY Id ASC";
+            var oyunAlaniTable = Functions.DataTableIslemler(oyunAlaniQuery);
             // The lookup's ValueMember is Id, so EditValue becomes the chosen area's Id and is
             // sent as PlayGroundId on save.
-            grdOyunAlani.Properties.DataSource = oyunAydinlikTable;
+            grdOyunAlani.Properties.DataSource = oyunAlaniTable;
 
             DataTable grdTable = Functions.DataTableIslemler(strQuery);
             grdPlayGroundMinutes.DataSource = grdTable;
@@ -47,8 +47,8 @@ namespace Plays_Desktop.View
         {
             try
             {
-                const string klinepousDataInsertQuery = "INSERT INTO dbo.PlayGroundMinutes(Minute, PlayGroundId) " +
-                                                        "VALUES (@_Minute,@_PlayGroundId)";
+                const string insertQuery = "INSERT INTO dbo.PlayGroundMinutes(Minute, PlayGroundId) " +
+                                           "VALUES (@_Minute,@_PlayGroundId)";
 
                 using (var cnn = new SqlConnection(Functions.MSSQLConnectionString()))
                 {
@@ -56,7 +56,7 @@ namespace Plays_Desktop.View
 
                     // Both values go to the database as they are. Any conversion or constraint
                     // error raised there lands in the catch below.
-                    cnn.Execute(klinepousDataInsertQuery, new
+                    cnn.Execute(insertQuery, new
                     {
                         _Minute = teMinute.Text,
                         _PlayGroundId = grdOyunAlani.EditValue
@@ -96,13 +96,13 @@ namespace Plays_Desktop.View
                
                 const string deleteQuery =  "DELETE FROM dbo.PlayGroundMinutes WHERE Id = @_Id";
 
-                bool fulInsert = false;
+                bool bResult = false;
 
                 using (var cnn = new SqlConnection(Functions.MSSQLConnectionString()))
                 {
                     cnn.Open();
 
-                    fulInsert = (cnn.ExecuteScalar<int>(deleteQuery, new { _Id = id }) == 0) ? true : false;
+                    bResult = (cnn.ExecuteScalar<int>(deleteQuery, new { _Id = id }) == 0) ? true : false;
 
                     cnn.Close();
                 }
