@@ -50,7 +50,7 @@ namespace Plays_Desktop.View
             }
             catch (Exception ex)
             {
-                Serilog.Log.Error("Oyun Alanı Süreleri Eklenirken Hata Oluştu.\nDetay: {Exception}", ex.Message.ToString());
+                Serilog.Log.Error("Oyun Alanı Süreleri Eklenirken Hata Oluştu.\nDetay: {Exception}", ex.Message);
                 cUtils.ShowError("Oyun Alanı Süreleri Eklenirken Hata Oluştu.\nDetay" + ex.ToString(), true);
             }
         }
@@ -72,7 +72,7 @@ namespace Plays_Desktop.View
                 using (var conn = new System.Data.SqlClient.SqlConnection(Utility.Functions.MSSQLConnectionString()))
                 {
                     conn.Open();
-                    bResult = conn.ExecuteScalar<int>(query, new { _Id = id }) == 0 ? true : false;
+                    bResult = conn.ExecuteScalar<int>(query, new { _Id = id }) == 0;
                     conn.Close();
                 }
                 DataTable dt = Utility.Functions.DataTableIslemler(strQuery);

@@ -29,7 +29,7 @@ namespace Plays_Desktop.View
                 // it without a null check.
                 var Parametre = db.FirstOrDefault<AppSettings>(p => p.Id == 1);
                 // "Evet" and "Hayır" must match the combo items set in the designer.
-                cmbSMS.SelectedItem = Parametre.SMSSend == true ? "Evet" : "Hayır";
+                cmbSMS.SelectedItem = Parametre.SMSSend ? "Evet" : "Hayır";
                 teApiKey.Text = Parametre.SMSAPiKey;
                 teSMSBaslik.Text = Parametre.SMSBaslik;
                 grdAktifSehir.EditValue = Parametre.AktifSehir;
@@ -45,7 +45,7 @@ namespace Plays_Desktop.View
                 using (var db = new LiteDB.LiteRepository(App.GetAppDataFile))
                 {
                     var Parametre = db.FirstOrDefault<AppSettings>(p => p.Id == 1);
-                    Parametre.SMSSend = cmbSMS.SelectedItem.ToString() == "Evet" ? true : false;
+                    Parametre.SMSSend = cmbSMS.SelectedItem.ToString() == "Evet";
                     Parametre.SMSAPiKey = teApiKey.Text;
                     Parametre.SMSBaslik = teSMSBaslik.Text;
                     // EditValue holds the city id; with no city picked, ToString throws and the

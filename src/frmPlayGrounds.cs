@@ -44,7 +44,6 @@ namespace Plays_Desktop.View
             ORDER by endDate";
             sql = string.Format(sql, dPlayGroundsID);
 
-            dtProcess = new DataTable();
             dtProcess = Functions.DataTableIslemler(sql);
 
             grdOyunAlani.DataSource = dtProcess;

@@ -102,7 +102,7 @@ namespace Plays_Desktop.View
                 {
                     cnn.Open();
 
-                    bResult = (cnn.ExecuteScalar<int>(deleteQuery, new { _Id = id }) == 0) ? true : false;
+                    bResult = cnn.ExecuteScalar<int>(deleteQuery, new { _Id = id }) == 0;
 
                     cnn.Close();
                 }
