@@ -14,13 +14,13 @@ namespace Plays_Desktop.Tests
     public class JobTests : UiTest
     {
         [Fact]
-        public void J0_MainWindowListsTheAreasAndOpensEveryScreen()
+        public void MainWindowListsTheAreasAndOpensEveryScreen()
         {
-            int area = Ui.AddArea("J0 Alanı");
+            int area = Ui.AddArea("Menü Alanı");
             var menu = Ui.Open(new frmAnaMenu());
 
             Ui.Call(Ui.Get<MenuStrip>(menu, "mnuAna"), typeof(MenuStrip), "OnMenuActivate", EventArgs.Empty);
-            Ui.Get<ToolStripMenuItem>(menu, "mnuOyunAlanlari").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "J0 Alanı").PerformClick();
+            Ui.Get<ToolStripMenuItem>(menu, "mnuOyunAlanlari").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Menü Alanı").PerformClick();
             foreach (var item in new[] { "btnOyunAlanlari", "btnOyunAlanSureleri", "btnParametreler" })
                 Ui.Get<ToolStripMenuItem>(menu, item).PerformClick();
             Ui.Pump();
@@ -34,51 +34,51 @@ namespace Plays_Desktop.Tests
         }
 
         [Fact]
-        public void J1_AreaIsSavedForTheChosenUserListedByNameAndDeleted()
+        public void AreaIsSavedForTheChosenUserListedByNameAndDeleted()
         {
             var form = Ui.Open(new frmOyunAlanlari());
             var grid = Ui.Get<GridControl>(form, "grdOyunAlani");
             Ui.Choose(Ui.Get<GridLookUpEdit>(form, "grdUserList"), "personel");
             Ui.Get<TextEdit>(form, "teMaxKapasite").Text = "35";
-            Ui.Get<TextEdit>(form, "teOyunAlani").Text = "J1 Alanı";
+            Ui.Get<TextEdit>(form, "teOyunAlani").Text = "Yeni Alan";
 
             Ui.Click(Ui.Get<SimpleButton>(form, "btnKaydet").PerformClick);
 
-            var row = Ui.Rows(grid).Single(r => (string)r["PlayGroundName"] == "J1 Alanı");
+            var row = Ui.Rows(grid).Single(r => (string)r["PlayGroundName"] == "Yeni Alan");
             Assert.Equal("personel", row["Type"]);
             Assert.Equal(35, row["MaxCapacity"]);
-            Assert.Equal(2, Ui.Scalar<int>("SELECT Type FROM dbo.PlayGroundNameTable WHERE PlayGroundName = 'J1 Alanı'"));
+            Assert.Equal(2, Ui.Scalar<int>("SELECT Type FROM dbo.PlayGroundNameTable WHERE PlayGroundName = 'Yeni Alan'"));
 
-            Ui.Focus(grid, Ui.RowOf(grid, "PlayGroundName", "J1 Alanı"));
+            Ui.Focus(grid, Ui.RowOf(grid, "PlayGroundName", "Yeni Alan"));
             var asked = Ui.Dialogs(() => Ui.Get<SimpleButton>(form, "btnSil").PerformClick(), DialogResult.Yes);
 
             Assert.Equal(new[] { "Seçtiğiniz Oyun Alanını Silmek İstediğinize Emin Misiniz?" }, asked);
-            Assert.Equal(-1, Ui.RowOf(grid, "PlayGroundName", "J1 Alanı"));
-            Assert.Equal(0, Ui.Scalar<int>("SELECT COUNT(*) FROM dbo.PlayGroundNameTable WHERE PlayGroundName = 'J1 Alanı'"));
+            Assert.Equal(-1, Ui.RowOf(grid, "PlayGroundName", "Yeni Alan"));
+            Assert.Equal(0, Ui.Scalar<int>("SELECT COUNT(*) FROM dbo.PlayGroundNameTable WHERE PlayGroundName = 'Yeni Alan'"));
         }
 
         [Fact]
-        public void J2_MinuteOptionIsSavedForTheChosenAreaListedByNameAndDeleted()
+        public void MinuteOptionIsSavedForTheChosenAreaListedByNameAndDeleted()
         {
-            Ui.AddArea("J2 Alanı");
+            Ui.AddArea("Süre Alanı");
             var form = Ui.Open(new frmOyunAlanSureleri());
             var grid = Ui.Get<GridControl>(form, "grdPlayGroundMinutes");
-            Ui.Choose(Ui.Get<GridLookUpEdit>(form, "grdOyunAlani"), "J2 Alanı");
+            Ui.Choose(Ui.Get<GridLookUpEdit>(form, "grdOyunAlani"), "Süre Alanı");
             Ui.Get<TextEdit>(form, "teMinute").Text = "40";
 
             Ui.Click(Ui.Get<SimpleButton>(form, "btnKaydet").PerformClick);
 
-            int row = Ui.RowOf(grid, "PlayGroundName", "J2 Alanı");
+            int row = Ui.RowOf(grid, "PlayGroundName", "Süre Alanı");
             Assert.Equal(40, Ui.Rows(grid)[row]["Minute"]);
 
             Ui.Focus(grid, row);
             Ui.Dialogs(() => Ui.Get<SimpleButton>(form, "btnSil").PerformClick(), DialogResult.Yes);
 
-            Assert.Equal(-1, Ui.RowOf(grid, "PlayGroundName", "J2 Alanı"));
+            Assert.Equal(-1, Ui.RowOf(grid, "PlayGroundName", "Süre Alanı"));
         }
 
         [Fact]
-        public void J3_SettingsAreShownAndStoredWithTheCityId()
+        public void SettingsAreShownAndStoredWithTheCityId()
         {
             var form = Ui.Open(new frmParametreler());
             Ui.Get<ComboBoxEdit>(form, "cmbSMS").SelectedItem = "Hayır";
@@ -106,9 +106,9 @@ namespace Plays_Desktop.Tests
         }
 
         [Fact]
-        public void J4_LiveScreenListsTheAreasChildrenStillPlayingSoonestFirst()
+        public void LiveScreenListsTheAreasChildrenStillPlayingSoonestFirst()
         {
-            int area = Ui.AddArea("J4 Alanı", 12);
+            int area = Ui.AddArea("Canlı Alan", 12);
             Ui.AddChild(area, "Uzun", 30);
             Ui.AddChild(area, "Bitti", -3);
             Ui.AddChild(area, "Az", 5);
@@ -129,9 +129,9 @@ namespace Plays_Desktop.Tests
         }
 
         [Fact]
-        public void J5_CheckInSavesTheChildForTheChosenMinutesAndTheLiveScreenShowsIt()
+        public void CheckInSavesTheChildForTheChosenMinutesAndTheLiveScreenShowsIt()
         {
-            int area = Ui.AddArea("J5 Alanı");
+            int area = Ui.AddArea("Giriş Alanı");
             Ui.Scalar<int>("INSERT INTO dbo.PlayGroundMinutes(Minute, PlayGroundId) VALUES (45, @area), (90, @area)", new { area });
             var screen = Ui.Open(new frmPlayGrounds(area, "admin"));
             var menuItem = Ui.Get<ContextMenuStrip>(screen, "cntMenu").Items.Cast<ToolStripItem>().Single(i => i.Text == "Giriş Yap");
@@ -155,9 +155,9 @@ namespace Plays_Desktop.Tests
         }
 
         [Fact]
-        public void J6_ExitButtonMarksThatChildExitedAndTheRowLeaves()
+        public void ExitButtonMarksThatChildExitedAndTheRowLeaves()
         {
-            int area = Ui.AddArea("J6 Alanı");
+            int area = Ui.AddArea("Çıkış Alanı");
             Ui.AddChild(area, "Kalan", 20);
             int leaving = Ui.AddChild(area, "Giden", 40);
             var form = Ui.Open(new frmPlayGrounds(area, "admin"));
@@ -173,9 +173,9 @@ namespace Plays_Desktop.Tests
         }
 
         [Fact]
-        public void J7_PrintButtonShowsTheTicketOfThatRow()
+        public void PrintButtonShowsTheTicketOfThatRow()
         {
-            int area = Ui.AddArea("J7 Alanı");
+            int area = Ui.AddArea("Bilet Alanı");
             Ui.AddChild(area, "Önce", 10);
             Ui.AddChild(area, "Bilet", 50);
             var form = Ui.Open(new frmPlayGrounds(area, "admin"));
@@ -186,11 +186,11 @@ namespace Plays_Desktop.Tests
             var lines = Assert.Single(preview).Split('\n');
             Assert.Equal("Barkot", lines[0]);
             Assert.Contains("ChildNameSurname: Bilet", lines);
-            Assert.Contains("PlayGroundName: J7 Alanı", lines);
+            Assert.Contains("PlayGroundName: Bilet Alanı", lines);
         }
 
         [Fact]
-        public void J8_AFormsErrorIsLoggedToTheFileBesideTheExe()
+        public void AFormsErrorIsLoggedToTheFileBesideTheExe()
         {
             var form = Ui.Open(new frmOyunAlanSureleri());
             Ui.Get<TextEdit>(form, "teMinute").Text = "15";
